@@ -1,0 +1,249 @@
+namespace SuperMap.RealEstate.UniformSend.Storage.Interface
+{
+    /// <summary>
+    /// Schema constants for the backup copy of the purchase line table. Its column list and
+    /// descriptions match T_PURCHASEDETAIL one for one, and it reuses the same key column name,
+    /// PURCHASEDETAIL_ID, although its key values come from a separate sequence,
+    /// seq_purchasedetail_bak. A column added to or removed from one of the two tables needs the
+    /// same change here, or copies between them will no longer line up.
+    /// </summary>
+    public class TableSchema_PURCHASEDETAIL_BAK
+    {
+        /// <summary>
+        /// 序列名（主键）
+        /// </summary>
+        public const string SequenceName = "seq_purchasedetail_bak";
+
+        /// <summary>
+        /// 表名
+        /// </summary>
+        public const string TableName = "T_PURCHASEDETAIL_BAK";
+
+        /// <summary>
+        /// 表备注
+        /// </summary>
+        public const string Comment_TableName = "采购明细备份";
+
+        /// <summary>
+        /// 字段名（主键）
+        /// </summary>
+        public const string KeyFieldName = "PURCHASEDETAIL_ID";
+
+
+        #region "Fields Define" 
+
+        /// <summary>
+        /// 字段名
+        /// </summary>
+        public const string LAST_COUNT = "LAST_COUNT";
+
+        /// <summary>
+        /// 字段名
+        /// </summary>
+        public const string STORAGE_STATE = "STORAGE_STATE";
+
+        /// <summary>
+        /// 字段名
+        /// </summary>
+        public const string PURCHASEDETAIL_ID = "PURCHASEDETAIL_ID";
+
+        /// <summary>
+        /// 字段名
+        /// </summary>
+        public const string PURCHASE_ID = "PURCHASE_ID";
+
+        /// <summary>
+        /// 字段名
+        /// </summary>
+        public const string COMMODITY_ID = "COMMODITY_ID";
+
+        /// <summary>
+        /// 字段名
+        /// </summary>
+        public const string COMMODITY_NAME = "COMMODITY_NAME";
+
+        /// <summary>
+        /// 字段名
+        /// </summary>
+        public const string COMMODITY_CODE = "COMMODITY_CODE";
+
+        /// <summary>
+        /// 字段名
+        /// </summary>
+        public const string COMMODITY_BARCODE = "COMMODITY_BARCODE";
+
+        /// <summary>
+        /// 字段名
+        /// </summary>
+        public const string COMMODITY_RULE = "COMMODITY_RULE";
+
+        /// <summary>
+        /// 字段名
+        /// </summary>
+        public const string COMMODITY_WEIGHT = "COMMODITY_WEIGHT";
+        
+        /// <summary>
+        /// 字段名
+        /// </summary>
+        public const string SERVERPARTSHOP_ID = "SERVERPARTSHOP_ID";
+
+        /// <summary>
+        /// 字段名
+        /// </summary>
+        public const string SERVERPART_ID = "SERVERPART_ID";
+
+        /// <summary>
+        /// 字段名
+        /// </summary>
+        public const string UNIT = "UNIT";
+
+        /// <summary>
+        /// 字段名
+        /// </summary>
+        public const string UNITCOUNT = "UNITCOUNT";
+
+        /// <summary>
+        /// 字段名
+        /// </summary>
+        public const string PURCHASE_COUNT = "PURCHASE_COUNT";
+
+        /// <summary>
+        /// 字段名
+        /// </summary>
+        public const string TOTAL_COUNT = "TOTAL_COUNT";
+
+        /// <summary>
+        /// 字段名
+        /// </summary>
+        public const string PURCHASE_PRICE = "PURCHASE_PRICE";
+
+        /// <summary>
+        /// 字段名
+        /// </summary>
+        public const string TOTAL_PRICE = "TOTAL_PRICE";
+
+        /// <summary>
+        /// 字段名
+        /// </summary>
+        public const string SUPPLIER_ID = "SUPPLIER_ID";
+
+        /// <summary>
+        /// 字段名
+        /// </summary>
+        public const string SUPPLIER_NAME = "SUPPLIER_NAME";
+
+        /// <summary>
+        /// 字段名
+        /// </summary>
+        public const string PURCHASEDETAIL_DESC = "PURCHASEDETAIL_DESC";
+
+
+        /// <summary>
+        /// 字段备注
+        /// </summary>
+        public const string Comment_LAST_COUNT = "剩余数量";
+
+        /// <summary>
+        /// 字段备注
+        /// </summary>
+        public const string Comment_STORAGE_STATE = "入库状态（0：未入库，1：部分入库，9：全部入库）";
+
+        /// <summary>
+        /// 字段备注
+        /// </summary>
+        public const string Comment_PURCHASEDETAIL_ID = "内码";
+
+        /// <summary>
+        /// 字段备注
+        /// </summary>
+        public const string Comment_PURCHASE_ID = "采购内码";
+
+        /// <summary>
+        /// 字段备注
+        /// </summary>
+        public const string Comment_COMMODITY_ID = "商品内码";
+
+        /// <summary>
+        /// 字段备注
+        /// </summary>
+        public const string Comment_COMMODITY_NAME = "商品名称";
+
+        /// <summary>
+        /// 字段备注
+        /// </summary>
+        public const string Comment_COMMODITY_CODE = "商品编码";
+
+        /// <summary>
+        /// 字段备注
+        /// </summary>
+        public const string Comment_COMMODITY_BARCODE = "商品条码";
+
+        /// <summary>
+        /// 字段备注
+        /// </summary>
+        public const string Comment_COMMODITY_RULE = "规格";
+
+        /// <summary>
+        /// 字段备注
+        /// </summary>
+        public const string Comment_COMMODITY_WEIGHT = "产品净重";
+
+        /// <summary>
+        /// 字段备注
+        /// </summary>
+        public const string Comment_SERVERPARTSHOP_ID = "门店内码";
+
+        /// <summary>
+        /// 字段备注
+        /// </summary>
+        public const string Comment_SERVERPART_ID = "服务区内码";
+
+        /// <summary>
+        /// 字段备注
+        /// </summary>
+        public const string Comment_UNIT = "单位";
+
+        /// <summary>
+        /// 字段备注
+        /// </summary>
+        public const string Comment_UNITCOUNT = "单位数量";
+
+        /// <summary>
+        /// 字段备注
+        /// </summary>
+        public const string Comment_PURCHASE_COUNT = "采购数量";
+
+        /// <summary>
+        /// 字段备注
+        /// </summary>
+        public const string Comment_TOTAL_COUNT = "采购总数";
+
+        /// <summary>
+        /// 字段备注
+        /// </summary>
+        public const string Comment_PURCHASE_PRICE = "进价金额";
+
+        /// <summary>
+        /// 字段备注
+        /// </summary>
+        public const string Comment_TOTAL_PRICE = "采购总额";
+
+        /// <summary>
+        /// 字段备注
+        /// </summary>
+        public const string Comment_SUPPLIER_ID = "供应商内码";
+
+        /// <summary>
+        /// 字段备注
+        /// </summary>
+        public const string Comment_SUPPLIER_NAME = "供货商名称";
+
+        /// <summary>
+        /// 字段备注
+        /// </summary>
+        public const string Comment_PURCHASEDETAIL_DESC = "备注";
+
+        #endregion
+
+    }
+}

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using System.Data;
-using System.RealEstate_Extend;
+using static System.RealEstate_Extend;
 using SuperMap.RealEstate.ServiceModel;
 
 namespace SuperMap.RealEstate.UniformSend.Storage.Business

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data;
-using System.RealEstate_Extend;
+using static System.RealEstate_Extend;
 using SuperMap.RealEstate.HighWay.Storage.Business;
 using SuperMap.RealEstate.Web.UI.WebControls;
 using SuperMap.RealEstate.ServiceModel;

@@ -1,6 +1,4 @@
 using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.BaseModel;
-using SuperMap.RealEstate.Constants;
 using SuperMap.RealEstate.Utility;
 using SuperMap.RealEstate.Web.UI.WebControls;
 using System.Web.UI.WebControls;

@@ -1,5 +1,4 @@
 using System;
-using System.RealEstate.Model;
 using System.Runtime.Serialization;
 using SuperMap.RealEstate.UniformSend.Storage.Interface;
 

@@ -165,7 +165,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Business
                     // When no purchase code with today's date and this service area prefix exists
                     // yet, the sequence is reset so numbering restarts for the day. The value
                     // already drawn above is then replaced.
-                    if (this.GetCount("WHERE PURCHASE_CODE LIKE '" + DateTime.Now.ToString("yyyyMMdd") + "-" + Serverpart_ID + "%'") == 0)
+                    if (this.GetCount("WHERE PURCHASE_CODE LIKE '" + DateTime.Now.ToString("yyyyMMdd") + "-" + (Serverpart_ID == 0 ? "00" : Serverpart_ID.ToString()) + "-%'") == 0)
                     {
                         References.UniformSendHelper.RetSeqByName("UNIFORMSEND_STORAGE.SEQ_PURCHASE_" + Serverpart_ID);
                         strsql = "select UNIFORMSEND_STORAGE.SEQ_PURCHASE_" + Serverpart_ID + ".NEXTVAL from dual";

@@ -128,7 +128,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Business
                 {
                     // When no receipt code with today's date and this service area prefix exists
                     // yet, the sequence is reset so numbering restarts for the day.
-                    if (this.GetCount("WHERE RECEIVE_CODE LIKE '" + DateTime.Now.ToString("yyyyMMdd") + "-" + Serverpart_ID + "%'") == 0)
+                    if (this.GetCount("WHERE RECEIVE_CODE LIKE '" + DateTime.Now.ToString("yyyyMMdd") + "-" + Serverpart_ID + "-%'") == 0)
                     {
                         References.UniformSendHelper.RetSeqByName("UNIFORMSEND_STORAGE.SEQ_RECEIVESERVERPART_" + Serverpart_ID);
                         strsql = "select UNIFORMSEND_STORAGE.SEQ_RECEIVESERVERPART_" + Serverpart_ID + ".NEXTVAL from dual";

@@ -34,7 +34,7 @@ namespace UniformSend.Storage.Tests
             Assert.True(supplier.Select());
             Assert.Equal("raw", supplier.SUPPLIER_NAME);
             supplier.Delete();
-            Assert.Throws<FaultException>(() => UniformSendHelper.Data_ExecuteNonQuery("DELETE FROM UNIFORMSEND_STORAGE.T_NO_SUCH_TABLE"));
+            Assert.ThrowsAny<FaultException>(() => UniformSendHelper.Data_ExecuteNonQuery("DELETE FROM UNIFORMSEND_STORAGE.T_NO_SUCH_TABLE"));
         }
 
         [Fact]

@@ -80,9 +80,9 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Business
                 item.Value = row["AUTOTYPE_ID"].ToString();
                 item.Text = "[" + row["AUTOTYPE_INDEX"].ToString() + "]" + row["AUTOTYPE_NAME"].ToString();
                 item.Level = level;
-                // When status is false, rows whose AUTOTYPE_VALID is anything but "0" are shown
+                // When status is false, rows whose AUTOTYPE_VALID is anything but "1" are shown
                 // disabled instead of being removed.
-                if (!status && row["AUTOTYPE_VALID"].ToString() != "0")
+                if (!status && row["AUTOTYPE_VALID"].ToString() != "1")
                 {
                     item.Enabled = false;
                 }
@@ -100,7 +100,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Business
             {
                 // Rows are loaded in DESC index order because each node below is inserted at
                 // position 0. That reverses the order, so siblings end up ascending.
-                _DataAll = GetBindingDataSource(AutoType_TypeID, ServerPart_ID, obscureName, IsValid, " DESC");
+                _DataAll = GetBindingDataSource(AutoType_TypeID, ServerPart_ID, "", IsValid, " DESC");
             }
             childrowArr = _DataAll.Select("AUTOTYPE_PID = " + pid);
             foreach (DataRow childrow in childrowArr)

@@ -228,7 +228,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Business
 		public void BindingTreeViewServerpart(TreeNodeCollection nodes, string ServerPart_ID = "", string obscureName = "", string CanUrl = "", bool IsValid = false, bool WithCode = true, DataTable _DataAll = null)
 		{
 			if (_DataAll == null)
-				_DataAll = GetBindingDataSource(ServerPart_ID, obscureName, IsValid, " DESC");
+				_DataAll = ExecuteDataTable("SELECT SERVERPART_ID, SERVERPART_NAME FROM HIGHWAY_STORAGE.T_SERVERPART" + (string.IsNullOrEmpty(ServerPart_ID) ? "" : " WHERE SERVERPART_ID IN (" + ToIdList(ServerPart_ID) + ")") + " ORDER BY SERVERPART_INDEX DESC");
 			foreach (DataRow row in _DataAll.Rows)
 			{
 				TreeNode node = new TreeNode();
@@ -324,7 +324,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Business
 			// orderbysql lands right after SUPPLIER_CODE, so it only sets that key's direction.
 			// For example, " DESC" gives order by GLOBAL_SHOW,SUPPLIER_CODE DESC,SUPPLIER_NAME.
 			string sql = "select * from UNIFORMSEND_STORAGE.T_SUPPLIER where {0} {1} {2} order by GLOBAL_SHOW,SUPPLIER_CODE" + orderbysql + ",SUPPLIER_NAME";
-			string where = "";
+			string where = "1 = 1";
 			// Single quotes are doubled so the name stays inside the SQL string literal.
 			string obscureNameWhere = string.IsNullOrEmpty(obscureName) ? "" : " and SUPPLIER_NAME like '%" + obscureName.Replace("'", "''") + "%'";
 			// Rows with GLOBAL_SHOW 109 are kept alongside the given ids.

@@ -20,7 +20,7 @@ namespace UniformSend.Storage.DataService
         bool Data_ExecuteNonQuery(string Sql);
     }
 
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.PerSession)]
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.PerSession, IncludeExceptionDetailInFaults = true)]
     public class DataService : IDataService, IDisposable
     {
         static readonly string ConnectionString = ConfigurationManager.AppSettings["ConnectionString"];

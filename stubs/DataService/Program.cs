@@ -143,21 +143,7 @@ namespace UniformSend.Storage.DataService
                 host.Description.Behaviors.Add(new ServiceThrottlingBehavior { MaxConcurrentCalls = 100, MaxConcurrentSessions = 1000, MaxConcurrentInstances = 1000 });
                 host.Open();
                 Console.WriteLine("Data service listening on " + ConfigurationManager.AppSettings["Address"]);
-                // Mono's net.tcp listener can miss a client that connects just as it starts waiting
-                // for the next one, and then waits until another connects; connecting to itself
-                // every half second wakes it.
-                Uri address = new Uri(ConfigurationManager.AppSettings["Address"]);
-                while (true)
-                {
-                    System.Threading.Thread.Sleep(500);
-                    try
-                    {
-                        new System.Net.Sockets.TcpClient(address.Host, address.Port).Close();
-                    }
-                    catch (System.Net.Sockets.SocketException)
-                    {
-                    }
-                }
+                System.Threading.Thread.Sleep(System.Threading.Timeout.Infinite);
             }
         }
     }

@@ -137,10 +137,6 @@ namespace UniformSend.Storage.DataService
             NetTcpBinding binding = new NetTcpBinding(SecurityMode.None);
             binding.MaxReceivedMessageSize = int.MaxValue;
             binding.ReaderQuotas = System.Xml.XmlDictionaryReaderQuotas.Max;
-            // Mono's net.tcp listener can miss a client that connects just as it starts waiting for
-            // the next one, until that wait times out; the wait is the receive timeout, which also
-            // ends a session idle for that long.
-            binding.ReceiveTimeout = TimeSpan.FromSeconds(20);
             using (ServiceHost host = new ServiceHost(typeof(DataService)))
             {
                 host.AddServiceEndpoint(typeof(IDataService), binding, ConfigurationManager.AppSettings["Address"]);

@@ -10,6 +10,7 @@ using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Runtime.Serialization;
 using System.ServiceModel;
+using System.Threading.Tasks;
 
 namespace SuperMap.RealEstate.ServiceModel
 {
@@ -33,7 +34,7 @@ namespace SuperMap.RealEstate.ServiceModel
         {
             if (_Client == null)
             {
-                _Client = createClient();
+                _Client = Open(createClient);
                 Invoke(_Client, "BeginTransaction");
             }
             return Invoke(_Client, operation, args);
@@ -76,6 +77,36 @@ namespace SuperMap.RealEstate.ServiceModel
             {
                 ExceptionDispatchInfo.Capture(ex.InnerException).Throw();
                 throw;
+            }
+        }
+
+        /// <summary>
+        /// Opens a new client. Mono's net.tcp open waits without end when the service's listener
+        /// has dropped the connection, so a client not open within ten seconds is given up for a
+        /// new one, three times at most.
+        /// </summary>
+        internal static ICommunicationObject Open(Func<ICommunicationObject> createClient)
+        {
+            for (int attempt = 1; ; attempt++)
+            {
+                ICommunicationObject client = createClient();
+                Task opening = Task.Run(() => client.Open());
+                try
+                {
+                    if (opening.Wait(TimeSpan.FromSeconds(10)))
+                    {
+                        return client;
+                    }
+                }
+                catch (AggregateException ex)
+                {
+                    ExceptionDispatchInfo.Capture(ex.InnerException).Throw();
+                }
+                client.Abort();
+                if (attempt == 3)
+                {
+                    throw new TimeoutException("The data service did not accept a connection.");
+                }
             }
         }
 
@@ -351,7 +382,7 @@ namespace SuperMap.RealEstate.ServiceModel
             {
                 return Transaction.Call(CreateServerClientWithCertficate, operation, args);
             }
-            TClient client = CreateServerClientWithCertficate();
+            ICommunicationObject client = Transaction.Open(CreateServerClientWithCertficate);
             try
             {
                 return Transaction.Invoke(client, operation, args);

@@ -10,7 +10,7 @@ using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Runtime.Serialization;
 using System.ServiceModel;
-using System.Threading.Tasks;
+using System.Threading;
 
 namespace SuperMap.RealEstate.ServiceModel
 {
@@ -90,17 +90,27 @@ namespace SuperMap.RealEstate.ServiceModel
             for (int attempt = 1; ; attempt++)
             {
                 ICommunicationObject client = createClient();
-                Task opening = Task.Run(() => client.Open());
-                try
+                Exception error = null;
+                Thread opening = new Thread(() =>
                 {
-                    if (opening.Wait(TimeSpan.FromSeconds(10)))
+                    try
                     {
-                        return client;
+                        client.Open();
                     }
-                }
-                catch (AggregateException ex)
+                    catch (Exception ex)
+                    {
+                        error = ex;
+                    }
+                });
+                opening.IsBackground = true;
+                opening.Start();
+                if (opening.Join(TimeSpan.FromSeconds(10)))
                 {
-                    ExceptionDispatchInfo.Capture(ex.InnerException).Throw();
+                    if (error != null)
+                    {
+                        ExceptionDispatchInfo.Capture(error).Throw();
+                    }
+                    return client;
                 }
                 client.Abort();
                 if (attempt == 3)

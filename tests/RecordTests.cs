@@ -1,7 +1,9 @@
 using System;
 using System.Collections;
+using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.Serialization;
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.UniformSend.Storage.References;
 using Xunit;
@@ -118,6 +120,33 @@ namespace UniformSend.Storage.Tests
             ((dynamic)list[0]).Delete();
             Assert.False(record.Exists());
             Assert.False(reloaded.Select());
+        }
+
+        [Theory]
+        [MemberData(nameof(TableNames))]
+        public void Model_KeepsTheChangeFlagsItWasSentWith(string table)
+        {
+            // WCF sends a record with DataContractSerializer: flags the sender cleared stay cleared.
+            Type model = BusinessType(table).GetProperty("PropertyObject").PropertyType;
+            object record = Activator.CreateInstance(model);
+            PropertyInfo[] flags = model.GetProperties().Where(p => p.Name.StartsWith("Modify_")).ToArray();
+            for (int i = 0; i < flags.Length; i++)
+            {
+                PropertyInfo field = model.GetProperty(flags[i].Name.Substring("Modify_".Length));
+                field.SetValue(record, Sample(field.PropertyType, i + 1));
+                flags[i].SetValue(record, false);
+            }
+            DataContractSerializer serializer = new DataContractSerializer(model);
+            MemoryStream stream = new MemoryStream();
+            serializer.WriteObject(stream, record);
+            stream.Position = 0;
+            object copy = serializer.ReadObject(stream);
+            foreach (PropertyInfo flag in flags)
+            {
+                PropertyInfo field = model.GetProperty(flag.Name.Substring("Modify_".Length));
+                Assert.Equal(field.GetValue(record), field.GetValue(copy));
+                Assert.False((bool)flag.GetValue(copy), flag.Name);
+            }
         }
 
         [Fact]

@@ -59,7 +59,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_APPROVED_ID;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_APPROVED_ID
         {
             get { return _Modify_APPROVED_ID; }
@@ -86,7 +86,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_APPROVED_TYPE;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_APPROVED_TYPE
         {
             get { return _Modify_APPROVED_TYPE; }
@@ -113,7 +113,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_APPROVED_INFO;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_APPROVED_INFO
         {
             get { return _Modify_APPROVED_INFO; }
@@ -140,7 +140,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_APPROVED_DATE;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_APPROVED_DATE
         {
             get { return _Modify_APPROVED_DATE; }
@@ -167,7 +167,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_PASSPORT_NAME;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_PASSPORT_NAME
         {
             get { return _Modify_PASSPORT_NAME; }
@@ -194,7 +194,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_PASSPORT_ID;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_PASSPORT_ID
         {
             get { return _Modify_PASSPORT_ID; }
@@ -221,7 +221,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_APPLYPROINST_ID;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_APPLYPROINST_ID
         {
             get { return _Modify_APPLYPROINST_ID; }
@@ -248,7 +248,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_APPLYPROINST_TYPE;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_APPLYPROINST_TYPE
         {
             get { return _Modify_APPLYPROINST_TYPE; }
@@ -275,7 +275,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_PROINST_FLAG;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_PROINST_FLAG
         {
             get { return _Modify_PROINST_FLAG; }

@@ -59,7 +59,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_AUTOTYPE_ID;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_AUTOTYPE_ID
         {
             get { return _Modify_AUTOTYPE_ID; }
@@ -86,7 +86,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_AUTOTYPE_NAME;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_AUTOTYPE_NAME
         {
             get { return _Modify_AUTOTYPE_NAME; }
@@ -113,7 +113,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_AUTOTYPE_PID;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_AUTOTYPE_PID
         {
             get { return _Modify_AUTOTYPE_PID; }
@@ -140,7 +140,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_AUTOTYPE_INDEX;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_AUTOTYPE_INDEX
         {
             get { return _Modify_AUTOTYPE_INDEX; }
@@ -167,7 +167,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_SERVERPART_ID;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_SERVERPART_ID
         {
             get { return _Modify_SERVERPART_ID; }
@@ -194,7 +194,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_SERVERPARTSHOP_ID;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_SERVERPARTSHOP_ID
         {
             get { return _Modify_SERVERPARTSHOP_ID; }
@@ -221,7 +221,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_AUTOTYPE_STAFF;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_AUTOTYPE_STAFF
         {
             get { return _Modify_AUTOTYPE_STAFF; }
@@ -248,7 +248,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_AUTOTYPE_DATE;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_AUTOTYPE_DATE
         {
             get { return _Modify_AUTOTYPE_DATE; }
@@ -275,7 +275,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_AUTOTYPE_VALID;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_AUTOTYPE_VALID
         {
             get { return _Modify_AUTOTYPE_VALID; }
@@ -302,7 +302,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_AUTOTYPE_TYPEID;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_AUTOTYPE_TYPEID
         {
             get { return _Modify_AUTOTYPE_TYPEID; }
@@ -329,7 +329,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_AUTOTYPE_TYPENAME;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_AUTOTYPE_TYPENAME
         {
             get { return _Modify_AUTOTYPE_TYPENAME; }
@@ -356,7 +356,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_AUTOTYPE_DESC;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_AUTOTYPE_DESC
         {
             get { return _Modify_AUTOTYPE_DESC; }

@@ -142,7 +142,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		/// <summary>
 		/// / 所对应的数据库表是：T_BACKCOMMODITY/的字段BACKCOMMODITY_ID,描述:内码，类型:int
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_BACKCOMMODITY_ID
 		{
 			get { return _Modify_BACKCOMMODITY_ID; }
@@ -172,7 +172,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		/// <summary>
 		/// / 所对应的数据库表是：T_BACKCOMMODITY/的字段APPLYPROINST_ID,描述:流程内码，类型:int
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_APPLYPROINST_ID
 		{
 			get { return _Modify_APPLYPROINST_ID; }
@@ -198,7 +198,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		/// <summary>
 		/// / 所对应的数据库表是：T_BACKCOMMODITY/的字段BACKAPPLYPROINST_ID,描述:退货单内码，类型:int
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_BACKAPPLYPROINST_ID
 		{
 			get { return _Modify_BACKAPPLYPROINST_ID; }
@@ -224,7 +224,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		/// <summary>
 		/// / 所对应的数据库表是：T_BACKCOMMODITY/的字段SERVERPART_ID,描述:服务区内码，类型:int
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_SERVERPART_ID
 		{
 			get { return _Modify_SERVERPART_ID; }
@@ -250,7 +250,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		/// <summary>
 		/// / 所对应的数据库表是：T_BACKCOMMODITY/的字段SERVERPARTSHOP_ID,描述:门店内码，类型:int
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_SERVERPARTSHOP_ID
 		{
 			get { return _Modify_SERVERPARTSHOP_ID; }
@@ -276,7 +276,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		/// <summary>
 		/// / 所对应的数据库表是：T_BACKCOMMODITY/的字段SERVERPARTSTOCK_ID,描述:库存内码，类型:int
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_SERVERPARTSTOCK_ID
 		{
 			get { return _Modify_SERVERPARTSTOCK_ID; }
@@ -302,7 +302,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		/// <summary>
 		/// / 所对应的数据库表是：T_BACKCOMMODITY/的字段SUPPLIER_ID,描述:供应商内码，类型:int
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_SUPPLIER_ID
 		{
 			get { return _Modify_SUPPLIER_ID; }
@@ -328,7 +328,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		/// <summary>
 		/// / 所对应的数据库表是：T_BACKCOMMODITY/的字段COMMODITY_ID,描述:物资内码，类型:int
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_COMMODITY_ID
 		{
 			get { return _Modify_COMMODITY_ID; }
@@ -356,7 +356,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		/// <summary>
 		/// / 所对应的数据库表是：T_BACKCOMMODITY/的字段COMMODITY_CODE,描述:物资编码，类型:nvarchar
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_COMMODITY_CODE
 		{
 			get { return _Modify_COMMODITY_CODE; }
@@ -382,7 +382,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		/// <summary>
 		/// / 所对应的数据库表是：T_BACKCOMMODITY/的字段COMMODITY_NAME,描述:物资名称，类型:nvarchar
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_COMMODITY_NAME
 		{
 			get { return _Modify_COMMODITY_NAME; }
@@ -408,7 +408,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		/// <summary>
 		/// / 所对应的数据库表是：T_BACKCOMMODITY/的字段COMMODITY_BARCODE,描述:物资条码，类型:nvarchar
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_COMMODITY_BARCODE
 		{
 			get { return _Modify_COMMODITY_BARCODE; }
@@ -434,7 +434,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		/// <summary>
 		/// / 所对应的数据库表是：T_BACKCOMMODITY/的字段COMMODITY_RULE,描述:物资规格，类型:nvarchar
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_COMMODITY_RULE
 		{
 			get { return _Modify_COMMODITY_RULE; }
@@ -460,7 +460,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		/// <summary>
 		/// / 所对应的数据库表是：T_BACKCOMMODITY/的字段COMMODITY_WEIGHT,描述:物资净重，类型:nvarchar
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_COMMODITY_WEIGHT
 		{
 			get { return _Modify_COMMODITY_WEIGHT; }
@@ -486,7 +486,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		/// <summary>
 		/// / 所对应的数据库表是：T_BACKCOMMODITY/的字段COMMODITY_TYPE,描述:物资类型，类型:int
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_COMMODITY_TYPE
 		{
 			get { return _Modify_COMMODITY_TYPE; }
@@ -513,7 +513,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		/// <summary>
 		/// / 所对应的数据库表是：T_BACKCOMMODITY/的字段UNIT,描述:计量单位，类型:smallint
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_UNIT
 		{
 			get { return _Modify_UNIT; }
@@ -541,7 +541,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		/// <summary>
 		/// / 所对应的数据库表是：T_BACKCOMMODITY/的字段UNITCOUNT,描述:单位数量，类型:float
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_UNITCOUNT
 		{
 			get { return _Modify_UNITCOUNT; }
@@ -567,7 +567,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		/// <summary>
 		/// / 所对应的数据库表是：T_BACKCOMMODITY/的字段BACK_COUNT,描述:退货数量，类型:float
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_BACK_COUNT
 		{
 			get { return _Modify_BACK_COUNT; }
@@ -595,7 +595,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		/// <summary>
 		/// / 所对应的数据库表是：T_BACKCOMMODITY/的字段PURCHASE_PRICE,描述:进货价，类型:float
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_PURCHASE_PRICE
 		{
 			get { return _Modify_PURCHASE_PRICE; }
@@ -621,7 +621,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		/// <summary>
 		/// / 所对应的数据库表是：T_BACKCOMMODITY/的字段TOTAL_COUNT,描述:退货总量，类型:float
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_TOTAL_COUNT
 		{
 			get { return _Modify_TOTAL_COUNT; }
@@ -649,7 +649,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		/// <summary>
 		/// / 所对应的数据库表是：T_BACKCOMMODITY/的字段TOTAL_PRICE,描述:退货总额，类型:float
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_TOTAL_PRICE
 		{
 			get { return _Modify_TOTAL_PRICE; }
@@ -675,7 +675,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		/// <summary>
 		/// / 所对应的数据库表是：T_BACKCOMMODITY/的字段BACK_DESC,描述:退货备注，类型:nvarchar
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_BACK_DESC
 		{
 			get { return _Modify_BACK_DESC; }
@@ -702,7 +702,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		/// <summary>
 		/// / 所对应的数据库表是：T_BACKCOMMODITY/的字段STATE,描述:状态，类型:smallint
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_STATE
 		{
 			get { return _Modify_STATE; }

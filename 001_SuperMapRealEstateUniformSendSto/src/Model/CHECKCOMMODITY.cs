@@ -101,7 +101,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		/// <summary>
 		/// / 所对应的数据库表是：T_CHECKCOMMODITY/的字段CHECKCOMMODITY_ID,描述:内码，类型:int
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_CHECKCOMMODITY_ID
 		{
 			get { return _Modify_CHECKCOMMODITY_ID; }
@@ -127,7 +127,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		/// <summary>
 		/// / 所对应的数据库表是：T_CHECKCOMMODITY/的字段CHECKPERSON,描述:盘点人，类型:nvarchar
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_CHECKPERSON
 		{
 			get { return _Modify_CHECKPERSON; }
@@ -156,7 +156,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		/// <summary>
 		/// / 所对应的数据库表是：T_CHECKCOMMODITY/的字段CHECKDATE,描述:盘点时间，类型:datetime
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_CHECKDATE
 		{
 			get { return _Modify_CHECKDATE; }
@@ -182,7 +182,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		/// <summary>
 		/// / 所对应的数据库表是：T_CHECKCOMMODITY/的字段SERVERPART_ID,描述:服务区内码，类型:int
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_SERVERPART_ID
 		{
 			get { return _Modify_SERVERPART_ID; }
@@ -208,7 +208,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		/// <summary>
 		/// / 所对应的数据库表是：T_CHECKCOMMODITY/的字段CHECKCOMMODITY_DESC,描述:盘点备注，类型:nvarchar
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_CHECKCOMMODITY_DESC
 		{
 			get { return _Modify_CHECKCOMMODITY_DESC; }
@@ -234,7 +234,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		/// <summary>
 		/// / 所对应的数据库表是：T_CHECKCOMMODITY/的字段PASSPORT_ID,描述:通行证内码，类型:int
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_PASSPORT_ID
 		{
 			get { return _Modify_PASSPORT_ID; }
@@ -262,7 +262,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		/// <summary>
 		/// / 所对应的数据库表是：T_CHECKCOMMODITY/的字段PRECHECKDATE,描述:预计盘点时间，类型:datetime
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_PRECHECKDATE
 		{
 			get { return _Modify_PRECHECKDATE; }
@@ -290,7 +290,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		/// <summary>
 		/// / 所对应的数据库表是：T_CHECKCOMMODITY/的字段CHECK_STATE,描述:盘点状态，类型:smallint
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_CHECK_STATE
 		{
 			get { return _Modify_CHECK_STATE; }
@@ -316,7 +316,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		/// <summary>
 		/// / 所对应的数据库表是：T_CHECKCOMMODITY/的字段CHECK_TYPE,描述:盘点类型，类型:smallint
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_CHECK_TYPE
 		{
 			get { return _Modify_CHECK_TYPE; }

@@ -30,7 +30,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_PREPRICE;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_PREPRICE
         {
             get { return _Modify_PREPRICE; }
@@ -57,7 +57,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_PREAMOUNT;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_PREAMOUNT
         {
             get { return _Modify_PREAMOUNT; }
@@ -84,7 +84,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_CURCOUNT;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_CURCOUNT
         {
             get { return _Modify_CURCOUNT; }
@@ -111,7 +111,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_CURPRICE;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_CURPRICE
         {
             get { return _Modify_CURPRICE; }
@@ -138,7 +138,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_CURAMOUNT;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_CURAMOUNT
         {
             get { return _Modify_CURAMOUNT; }
@@ -165,7 +165,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_CUROUTCOUNT;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_CUROUTCOUNT
         {
             get { return _Modify_CUROUTCOUNT; }
@@ -192,7 +192,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_CUROUTPRICE;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_CUROUTPRICE
         {
             get { return _Modify_CUROUTPRICE; }
@@ -219,7 +219,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_CUROUTAMOUNT;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_CUROUTAMOUNT
         {
             get { return _Modify_CUROUTAMOUNT; }
@@ -246,7 +246,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_LASTCOUNT;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_LASTCOUNT
         {
             get { return _Modify_LASTCOUNT; }
@@ -273,7 +273,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_LASTPRICE;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_LASTPRICE
         {
             get { return _Modify_LASTPRICE; }
@@ -300,7 +300,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_LASTAMOUNT;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_LASTAMOUNT
         {
             get { return _Modify_LASTAMOUNT; }
@@ -327,7 +327,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_COMMODITY_NAME;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_COMMODITY_NAME
         {
             get { return _Modify_COMMODITY_NAME; }
@@ -354,7 +354,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_SERVERPART_ID;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_SERVERPART_ID
         {
             get { return _Modify_SERVERPART_ID; }
@@ -381,7 +381,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_CURINCOUNT;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_CURINCOUNT
         {
             get { return _Modify_CURINCOUNT; }
@@ -408,7 +408,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_CURINPRICE;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_CURINPRICE
         {
             get { return _Modify_CURINPRICE; }
@@ -435,7 +435,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_CURINAMOUNT;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_CURINAMOUNT
         {
             get { return _Modify_CURINAMOUNT; }
@@ -462,7 +462,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_CURBACKCOUNT;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_CURBACKCOUNT
         {
             get { return _Modify_CURBACKCOUNT; }
@@ -489,7 +489,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_CURBACKAMOUNT;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_CURBACKAMOUNT
         {
             get { return _Modify_CURBACKAMOUNT; }
@@ -545,7 +545,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_CHECKCOMMODITYDETAIL_ID;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_CHECKCOMMODITYDETAIL_ID
         {
             get { return _Modify_CHECKCOMMODITYDETAIL_ID; }
@@ -572,7 +572,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_CHECKCOMMODITY_ID;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_CHECKCOMMODITY_ID
         {
             get { return _Modify_CHECKCOMMODITY_ID; }
@@ -599,7 +599,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_SERVERPARTSTOCK_ID;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_SERVERPARTSTOCK_ID
         {
             get { return _Modify_SERVERPARTSTOCK_ID; }
@@ -626,7 +626,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_OVERPLUSCOUNT;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_OVERPLUSCOUNT
         {
             get { return _Modify_OVERPLUSCOUNT; }
@@ -653,7 +653,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_PRECHECKDATE;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_PRECHECKDATE
         {
             get { return _Modify_PRECHECKDATE; }
@@ -680,7 +680,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_CHECKDATE;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_CHECKDATE
         {
             get { return _Modify_CHECKDATE; }
@@ -707,7 +707,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_COMMODITY_ID;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_COMMODITY_ID
         {
             get { return _Modify_COMMODITY_ID; }
@@ -734,7 +734,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_COMMODITY_CODE;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_COMMODITY_CODE
         {
             get { return _Modify_COMMODITY_CODE; }
@@ -761,7 +761,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_CUROVERPLUSCOUNT;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_CUROVERPLUSCOUNT
         {
             get { return _Modify_CUROVERPLUSCOUNT; }
@@ -788,7 +788,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_COMMODITY_BARCODE;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_COMMODITY_BARCODE
         {
             get { return _Modify_COMMODITY_BARCODE; }
@@ -815,7 +815,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_CHECKDESC;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_CHECKDESC
         {
             get { return _Modify_CHECKDESC; }
@@ -842,7 +842,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_PRECOUNT;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_PRECOUNT
         {
             get { return _Modify_PRECOUNT; }

@@ -76,7 +76,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_COMMODITYWARNING_ID;
-        [System.Runtime.Serialization.DataMember ]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_COMMODITYWARNING_ID
         {
             get { return _Modify_COMMODITYWARNING_ID; }
@@ -107,7 +107,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_STATISTIC_UNIT;
-        [System.Runtime.Serialization.DataMember ]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_STATISTIC_UNIT
         {
             get { return _Modify_STATISTIC_UNIT; }
@@ -136,7 +136,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_COMMODITY_UNIT;
-        [System.Runtime.Serialization.DataMember ]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_COMMODITY_UNIT
         {
             get { return _Modify_COMMODITY_UNIT; }
@@ -165,7 +165,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_CONVERT_COUNT;
-        [System.Runtime.Serialization.DataMember ]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_CONVERT_COUNT
         {
             get { return _Modify_CONVERT_COUNT; }
@@ -194,7 +194,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_WARNING_COUNT;
-        [System.Runtime.Serialization.DataMember ]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_WARNING_COUNT
         {
             get { return _Modify_WARNING_COUNT; }
@@ -221,7 +221,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_WARNING_DAYS;
-        [System.Runtime.Serialization.DataMember ]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_WARNING_DAYS
         {
             get { return _Modify_WARNING_DAYS; }
@@ -248,7 +248,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_WARNING_INDEX;
-        [System.Runtime.Serialization.DataMember ]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_WARNING_INDEX
         {
             get { return _Modify_WARNING_INDEX; }
@@ -277,7 +277,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_WARNING_VALID;
-        [System.Runtime.Serialization.DataMember ]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_WARNING_VALID
         {
             get { return _Modify_WARNING_VALID; }
@@ -306,7 +306,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_WARNING_DESC;
-        [System.Runtime.Serialization.DataMember ]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_WARNING_DESC
         {
             get { return _Modify_WARNING_DESC; }

@@ -36,7 +36,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_PURCHASE_STATE;
-        [System.Runtime.Serialization.DataMember ]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_PURCHASE_STATE
         {
             get { return _Modify_PURCHASE_STATE; }
@@ -67,7 +67,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_PASSPORT_GUID;
-        [System.Runtime.Serialization.DataMember ]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_PASSPORT_GUID
         {
             get { return _Modify_PASSPORT_GUID; }
@@ -96,7 +96,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_PURCHASE_DESC;
-        [System.Runtime.Serialization.DataMember ]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_PURCHASE_DESC
         {
             get { return _Modify_PURCHASE_DESC; }
@@ -123,7 +123,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_PURCHASE_PATTERN;
-        [System.Runtime.Serialization.DataMember ]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_PURCHASE_PATTERN
         {
             get { return _Modify_PURCHASE_PATTERN; }
@@ -150,7 +150,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_PURCHASE_TYPE;
-        [System.Runtime.Serialization.DataMember ]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_PURCHASE_TYPE
         {
             get { return _Modify_PURCHASE_TYPE; }
@@ -212,7 +212,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_PURCHASE_ID;
-        [System.Runtime.Serialization.DataMember ]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_PURCHASE_ID
         {
             get { return _Modify_PURCHASE_ID; }
@@ -241,7 +241,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_PURCHASE_CODE;
-        [System.Runtime.Serialization.DataMember ]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_PURCHASE_CODE
         {
             get { return _Modify_PURCHASE_CODE; }
@@ -272,7 +272,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_SERVERPARTSHOP_ID;
-        [System.Runtime.Serialization.DataMember ]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_SERVERPARTSHOP_ID
         {
             get { return _Modify_SERVERPARTSHOP_ID; }
@@ -299,7 +299,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_SERVERPART_ID;
-        [System.Runtime.Serialization.DataMember ]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_SERVERPART_ID
         {
             get { return _Modify_SERVERPART_ID; }
@@ -328,7 +328,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_PURCHASE_PERSON;
-        [System.Runtime.Serialization.DataMember ]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_PURCHASE_PERSON
         {
             get { return _Modify_PURCHASE_PERSON; }
@@ -357,7 +357,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_PURCHASE_PERSONTEL;
-        [System.Runtime.Serialization.DataMember ]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_PURCHASE_PERSONTEL
         {
             get { return _Modify_PURCHASE_PERSONTEL; }
@@ -386,7 +386,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_PURCHASE_DATE;
-        [System.Runtime.Serialization.DataMember ]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_PURCHASE_DATE
         {
             get { return _Modify_PURCHASE_DATE; }
@@ -415,7 +415,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_RESERVE_DATE;
-        [System.Runtime.Serialization.DataMember ]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_RESERVE_DATE
         {
             get { return _Modify_RESERVE_DATE; }
@@ -445,7 +445,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_PURCHASE_AMOUNT;
-        [System.Runtime.Serialization.DataMember ]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_PURCHASE_AMOUNT
         {
             get { return _Modify_PURCHASE_AMOUNT; }

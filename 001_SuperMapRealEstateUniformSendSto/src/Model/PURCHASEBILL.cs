@@ -30,7 +30,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_PURCHASE_ID;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_PURCHASE_ID
         {
             get { return _Modify_PURCHASE_ID; }
@@ -57,7 +57,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_PURCHASE_TYPE;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_PURCHASE_TYPE
         {
             get { return _Modify_PURCHASE_TYPE; }
@@ -84,7 +84,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_SERVERPART_ID;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_SERVERPART_ID
         {
             get { return _Modify_SERVERPART_ID; }
@@ -111,7 +111,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_SERVERPART_NAME;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_SERVERPART_NAME
         {
             get { return _Modify_SERVERPART_NAME; }
@@ -138,7 +138,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_SERVERPARTSHOP_ID;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_SERVERPARTSHOP_ID
         {
             get { return _Modify_SERVERPARTSHOP_ID; }
@@ -165,7 +165,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_SHOPCODE;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_SHOPCODE
         {
             get { return _Modify_SHOPCODE; }
@@ -192,7 +192,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_SERVERPARTSHOP_NAME;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_SERVERPARTSHOP_NAME
         {
             get { return _Modify_SERVERPARTSHOP_NAME; }
@@ -219,7 +219,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_PURCHASE_PERSON;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_PURCHASE_PERSON
         {
             get { return _Modify_PURCHASE_PERSON; }
@@ -246,7 +246,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_PURCHASE_PERSONTEL;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_PURCHASE_PERSONTEL
         {
             get { return _Modify_PURCHASE_PERSONTEL; }
@@ -273,7 +273,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_PURCHASE_DATE;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_PURCHASE_DATE
         {
             get { return _Modify_PURCHASE_DATE; }
@@ -300,7 +300,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_SUPPLIER_CODE;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_SUPPLIER_CODE
         {
             get { return _Modify_SUPPLIER_CODE; }
@@ -327,7 +327,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_SUPPLIER_NAME;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_SUPPLIER_NAME
         {
             get { return _Modify_SUPPLIER_NAME; }
@@ -354,7 +354,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_SUPPLIER_FAX;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_SUPPLIER_FAX
         {
             get { return _Modify_SUPPLIER_FAX; }
@@ -381,7 +381,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_SUPPLIER_TEL;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_SUPPLIER_TEL
         {
             get { return _Modify_SUPPLIER_TEL; }
@@ -408,7 +408,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_RECORD_COUNT;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_RECORD_COUNT
         {
             get { return _Modify_RECORD_COUNT; }
@@ -435,7 +435,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_TOTAL_AMOUNT;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_TOTAL_AMOUNT
         {
             get { return _Modify_TOTAL_AMOUNT; }
@@ -462,7 +462,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_PURCHASE_TOTALPRICE;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_PURCHASE_TOTALPRICE
         {
             get { return _Modify_PURCHASE_TOTALPRICE; }
@@ -489,7 +489,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_PURCHASEBILL_DESC;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_PURCHASEBILL_DESC
         {
             get { return _Modify_PURCHASEBILL_DESC; }
@@ -516,7 +516,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_PURCHASE_CODE;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_PURCHASE_CODE
         {
             get { return _Modify_PURCHASE_CODE; }
@@ -572,7 +572,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    }
 		}
         bool _Modify_PURCHASEBILL_ID;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_PURCHASEBILL_ID
         {
             get { return _Modify_PURCHASEBILL_ID; }

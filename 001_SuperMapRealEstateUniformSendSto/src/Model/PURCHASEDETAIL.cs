@@ -98,7 +98,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
     	/// <summary>
     	/// 描述 Modify_LAST_COUNT
     	/// </summary>
-		[System.Runtime.Serialization.DataMemberAttribute]
+		[System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
 		public bool Modify_LAST_COUNT
 		{
 			// The flag is a data member, so it travels with the serialized record. A receiver can
@@ -128,7 +128,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
     	/// <summary>
     	/// 描述 Modify_STORAGE_STATE
     	/// </summary>
-		[System.Runtime.Serialization.DataMemberAttribute]
+		[System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
 		public bool Modify_STORAGE_STATE
 		{
 			get {return _Modify_STORAGE_STATE;}
@@ -204,7 +204,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
     	/// <summary>
     	/// 描述 Modify_PURCHASEDETAIL_ID
     	/// </summary>
-		[System.Runtime.Serialization.DataMemberAttribute]
+		[System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
 		public bool Modify_PURCHASEDETAIL_ID
 		{
 			get {return _Modify_PURCHASEDETAIL_ID;}
@@ -231,7 +231,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
     	/// <summary>
     	/// 描述 Modify_PURCHASE_ID
     	/// </summary>
-		[System.Runtime.Serialization.DataMemberAttribute]
+		[System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
 		public bool Modify_PURCHASE_ID
 		{
 			get {return _Modify_PURCHASE_ID;}
@@ -258,7 +258,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
     	/// <summary>
     	/// 描述 Modify_COMMODITY_ID
     	/// </summary>
-		[System.Runtime.Serialization.DataMemberAttribute]
+		[System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
 		public bool Modify_COMMODITY_ID
 		{
 			get {return _Modify_COMMODITY_ID;}
@@ -287,7 +287,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
     	/// <summary>
     	/// 描述 Modify_COMMODITY_NAME
     	/// </summary>
-		[System.Runtime.Serialization.DataMemberAttribute]
+		[System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
 		public bool Modify_COMMODITY_NAME
 		{
 			get {return _Modify_COMMODITY_NAME;}
@@ -314,7 +314,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
     	/// <summary>
     	/// 描述 Modify_COMMODITY_CODE
     	/// </summary>
-		[System.Runtime.Serialization.DataMemberAttribute]
+		[System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
 		public bool Modify_COMMODITY_CODE
 		{
 			get {return _Modify_COMMODITY_CODE;}
@@ -341,7 +341,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
     	/// <summary>
     	/// 描述 Modify_COMMODITY_BARCODE
     	/// </summary>
-		[System.Runtime.Serialization.DataMemberAttribute]
+		[System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
 		public bool Modify_COMMODITY_BARCODE
 		{
 			get {return _Modify_COMMODITY_BARCODE;}
@@ -368,7 +368,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
     	/// <summary>
     	/// 描述 Modify_COMMODITY_RULE
     	/// </summary>
-		[System.Runtime.Serialization.DataMemberAttribute]
+		[System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
 		public bool Modify_COMMODITY_RULE
 		{
 			get {return _Modify_COMMODITY_RULE;}
@@ -396,7 +396,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
     	/// <summary>
     	/// 描述 Modify_COMMODITY_WEIGHT
     	/// </summary>
-		[System.Runtime.Serialization.DataMemberAttribute]
+		[System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
 		public bool Modify_COMMODITY_WEIGHT
 		{
 			get {return _Modify_COMMODITY_WEIGHT;}
@@ -423,7 +423,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
     	/// <summary>
     	/// 描述 Modify_SERVERPARTSHOP_ID
     	/// </summary>
-		[System.Runtime.Serialization.DataMemberAttribute]
+		[System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
 		public bool Modify_SERVERPARTSHOP_ID
 		{
 			get {return _Modify_SERVERPARTSHOP_ID;}
@@ -450,7 +450,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
     	/// <summary>
     	/// 描述 Modify_SERVERPART_ID
     	/// </summary>
-		[System.Runtime.Serialization.DataMemberAttribute]
+		[System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
 		public bool Modify_SERVERPART_ID
 		{
 			get {return _Modify_SERVERPART_ID;}
@@ -477,7 +477,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
     	/// <summary>
     	/// 描述 Modify_UNIT
     	/// </summary>
-		[System.Runtime.Serialization.DataMemberAttribute]
+		[System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
 		public bool Modify_UNIT
 		{
 			get {return _Modify_UNIT;}
@@ -505,7 +505,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
     	/// <summary>
     	/// 描述 Modify_UNITCOUNT
     	/// </summary>
-		[System.Runtime.Serialization.DataMemberAttribute]
+		[System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
 		public bool Modify_UNITCOUNT
 		{
 			get {return _Modify_UNITCOUNT;}
@@ -532,7 +532,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
     	/// <summary>
     	/// 描述 Modify_PURCHASE_COUNT
     	/// </summary>
-		[System.Runtime.Serialization.DataMemberAttribute]
+		[System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
 		public bool Modify_PURCHASE_COUNT
 		{
 			get {return _Modify_PURCHASE_COUNT;}
@@ -561,7 +561,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
     	/// <summary>
     	/// 描述 Modify_TOTAL_COUNT
     	/// </summary>
-		[System.Runtime.Serialization.DataMemberAttribute]
+		[System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
 		public bool Modify_TOTAL_COUNT
 		{
 			get {return _Modify_TOTAL_COUNT;}
@@ -588,7 +588,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
     	/// <summary>
     	/// 描述 Modify_PURCHASE_PRICE
     	/// </summary>
-		[System.Runtime.Serialization.DataMemberAttribute]
+		[System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
 		public bool Modify_PURCHASE_PRICE
 		{
 			get {return _Modify_PURCHASE_PRICE;}
@@ -618,7 +618,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
     	/// <summary>
     	/// 描述 Modify_TOTAL_PRICE
     	/// </summary>
-		[System.Runtime.Serialization.DataMemberAttribute]
+		[System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
 		public bool Modify_TOTAL_PRICE
 		{
 			get {return _Modify_TOTAL_PRICE;}
@@ -645,7 +645,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
     	/// <summary>
     	/// 描述 Modify_SUPPLIER_ID
     	/// </summary>
-		[System.Runtime.Serialization.DataMemberAttribute]
+		[System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
 		public bool Modify_SUPPLIER_ID
 		{
 			get {return _Modify_SUPPLIER_ID;}
@@ -672,7 +672,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
     	/// <summary>
     	/// 描述 Modify_SUPPLIER_NAME
     	/// </summary>
-		[System.Runtime.Serialization.DataMemberAttribute]
+		[System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
 		public bool Modify_SUPPLIER_NAME
 		{
 			get {return _Modify_SUPPLIER_NAME;}
@@ -699,7 +699,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
     	/// <summary>
     	/// 描述 Modify_PURCHASEDETAIL_DESC
     	/// </summary>
-		[System.Runtime.Serialization.DataMemberAttribute]
+		[System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
 		public bool Modify_PURCHASEDETAIL_DESC
 		{
 			get {return _Modify_PURCHASEDETAIL_DESC;}

@@ -39,15 +39,14 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 
         /// <summary>
         /// Each Modify_ flag is a public, serialized data member, so the receiver of a transported
-        /// object can tell which fields were assigned. Because deserialization also runs the value
-        /// setters, a transported flag and the flag raised by its setter can overwrite each other,
-        /// depending on which member is read first.
+        /// object can tell which fields were assigned. Deserialization also runs the value setters;
+        /// Order = 1 reads the flags after the values, so the transported flag is the one that stays.
         /// </summary>
         private bool _Modify_LAST_COUNT = false;
         /// <summary>
         /// LAST_COUNT 是否被修改过
         ///</summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_LAST_COUNT
         {
             get { return _Modify_LAST_COUNT; }
@@ -76,7 +75,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         /// <summary>
         /// STORAGE_STATE 是否被修改过
         ///</summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_STORAGE_STATE
         {
             get { return _Modify_STORAGE_STATE; }
@@ -153,7 +152,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         /// <summary>
         /// PURCHASEDETAIL_ID 是否被修改过
         ///</summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_PURCHASEDETAIL_ID
         {
             get { return _Modify_PURCHASEDETAIL_ID; }
@@ -182,7 +181,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         /// <summary>
         /// PURCHASE_ID 是否被修改过
         ///</summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_PURCHASE_ID
         {
             get { return _Modify_PURCHASE_ID; }
@@ -211,7 +210,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         /// <summary>
         /// COMMODITY_ID 是否被修改过
         ///</summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_COMMODITY_ID
         {
             get { return _Modify_COMMODITY_ID; }
@@ -247,7 +246,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         /// <summary>
         /// COMMODITY_NAME 是否被修改过
         ///</summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_COMMODITY_NAME
         {
             get { return _Modify_COMMODITY_NAME; }
@@ -276,7 +275,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         /// <summary>
         /// COMMODITY_CODE 是否被修改过
         ///</summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_COMMODITY_CODE
         {
             get { return _Modify_COMMODITY_CODE; }
@@ -305,7 +304,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         /// <summary>
         /// COMMODITY_BARCODE 是否被修改过
         ///</summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_COMMODITY_BARCODE
         {
             get { return _Modify_COMMODITY_BARCODE; }
@@ -334,7 +333,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         /// <summary>
         /// COMMODITY_RULE 是否被修改过
         ///</summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_COMMODITY_RULE
         {
             get { return _Modify_COMMODITY_RULE; }
@@ -363,7 +362,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         /// <summary>
         /// COMMODITY_WEIGHT 是否被修改过
         ///</summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_COMMODITY_WEIGHT
         {
             get { return _Modify_COMMODITY_WEIGHT; }
@@ -392,7 +391,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         /// <summary>
         /// SERVERPARTSHOP_ID 是否被修改过
         ///</summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_SERVERPARTSHOP_ID
         {
             get { return _Modify_SERVERPARTSHOP_ID; }
@@ -421,7 +420,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         /// <summary>
         /// SERVERPART_ID 是否被修改过
         ///</summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_SERVERPART_ID
         {
             get { return _Modify_SERVERPART_ID; }
@@ -450,7 +449,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         /// <summary>
         /// UNIT 是否被修改过
         ///</summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_UNIT
         {
             get { return _Modify_UNIT; }
@@ -479,7 +478,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         /// <summary>
         /// UNITCOUNT 是否被修改过
         ///</summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_UNITCOUNT
         {
             get { return _Modify_UNITCOUNT; }
@@ -508,7 +507,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         /// <summary>
         /// PURCHASE_COUNT 是否被修改过
         ///</summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_PURCHASE_COUNT
         {
             get { return _Modify_PURCHASE_COUNT; }
@@ -542,7 +541,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         /// <summary>
         /// TOTAL_COUNT 是否被修改过
         ///</summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_TOTAL_COUNT
         {
             get { return _Modify_TOTAL_COUNT; }
@@ -575,7 +574,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         /// <summary>
         /// PURCHASE_PRICE 是否被修改过
         ///</summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_PURCHASE_PRICE
         {
             get { return _Modify_PURCHASE_PRICE; }
@@ -608,7 +607,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         /// <summary>
         /// TOTAL_PRICE 是否被修改过
         ///</summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_TOTAL_PRICE
         {
             get { return _Modify_TOTAL_PRICE; }
@@ -637,7 +636,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         /// <summary>
         /// SUPPLIER_ID 是否被修改过
         ///</summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_SUPPLIER_ID
         {
             get { return _Modify_SUPPLIER_ID; }
@@ -666,7 +665,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         /// <summary>
         /// SUPPLIER_NAME 是否被修改过
         ///</summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_SUPPLIER_NAME
         {
             get { return _Modify_SUPPLIER_NAME; }
@@ -695,7 +694,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         /// <summary>
         /// PURCHASEDETAIL_DESC 是否被修改过
         ///</summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_PURCHASEDETAIL_DESC
         {
             get { return _Modify_PURCHASEDETAIL_DESC; }

@@ -139,10 +139,10 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 
 		    /// <summary>
 		    /// Public and serialized so the change state travels with the record. During
-		    /// deserialization, Modify_ members come before names sorting after "Modify_". Those
-		    /// later setters can raise the flag again whenever the incoming value is not null.
+		    /// deserialization, Order = 1 reads the Modify_ members after every value, so the value
+		    /// setters cannot raise a flag again once the transported one is set.
 		    /// </summary>
-		    [DataMember]
+		    [DataMember(Order = 1)]
 			public bool Modify_RECEIVEDETAILSERVERPART_ID
 			{
 				get
@@ -179,7 +179,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 				}
 			}
 
-		    [DataMember]
+		    [DataMember(Order = 1)]
 			public bool Modify_RECEIVESERVERPART_ID
 			{
 				get
@@ -216,7 +216,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 				}
 			}
 
-		    [DataMember]
+		    [DataMember(Order = 1)]
 			public bool Modify_COMMODITY_NAME
 			{
 				get
@@ -251,7 +251,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 				}
 			}
 
-		    [DataMember]
+		    [DataMember(Order = 1)]
 			public bool Modify_COMMODITY_ID
 			{
 				get
@@ -286,7 +286,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 				}
 			}
 
-		    [DataMember]
+		    [DataMember(Order = 1)]
 			public bool Modify_COMMODITY_CODE
 			{
 				get
@@ -321,7 +321,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 				}
 			}
 
-		    [DataMember]
+		    [DataMember(Order = 1)]
 			public bool Modify_COMMODITY_BARCODE
 			{
 				get
@@ -356,7 +356,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 				}
 			}
 
-		    [DataMember]
+		    [DataMember(Order = 1)]
 			public bool Modify_COMMODITY_RULE
 			{
 				get
@@ -391,7 +391,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 				}
 			}
 
-		    [DataMember]
+		    [DataMember(Order = 1)]
 			public bool Modify_COMMODITY_WEIGHT
 			{
 				get
@@ -426,7 +426,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 				}
 			}
 
-		    [DataMember]
+		    [DataMember(Order = 1)]
 			public bool Modify_RECEIVE_UNIT
 			{
 				get
@@ -463,7 +463,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 				}
 			}
 
-		    [DataMember]
+		    [DataMember(Order = 1)]
 			public bool Modify_UNITCOUNT
 			{
 				get
@@ -500,7 +500,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 				}
 			}
 
-		    [DataMember]
+		    [DataMember(Order = 1)]
 			public bool Modify_RECEIVE_COUNT
 			{
 				get
@@ -535,7 +535,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 				}
 			}
 
-		    [DataMember]
+		    [DataMember(Order = 1)]
 			public bool Modify_TOTAL_COUNT
 			{
 				get
@@ -572,7 +572,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 				}
 			}
 
-		    [DataMember]
+		    [DataMember(Order = 1)]
 			public bool Modify_PURCHASE_PRICE
 			{
 				get
@@ -607,7 +607,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 				}
 			}
 
-		    [DataMember]
+		    [DataMember(Order = 1)]
 			public bool Modify_TOTAL_PRICE
 			{
 				get
@@ -644,7 +644,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 				}
 			}
 
-		    [DataMember]
+		    [DataMember(Order = 1)]
 			public bool Modify_PRODUCTION_DATE
 			{
 				get
@@ -679,7 +679,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 				}
 			}
 
-		    [DataMember]
+		    [DataMember(Order = 1)]
 			public bool Modify_GUARANTEE_DATE
 			{
 				get
@@ -716,7 +716,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 				}
 			}
 
-		    [DataMember]
+		    [DataMember(Order = 1)]
 			public bool Modify_REMINDER_DATE
 			{
 				get
@@ -753,7 +753,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 				}
 			}
 
-		    [DataMember]
+		    [DataMember(Order = 1)]
 			public bool Modify_SUPPLIER_ID
 			{
 				get
@@ -788,7 +788,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 				}
 			}
 
-		    [DataMember]
+		    [DataMember(Order = 1)]
 			public bool Modify_SUPPLIER_NAME
 			{
 				get
@@ -823,7 +823,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 				}
 			}
 
-		    [DataMember]
+		    [DataMember(Order = 1)]
 			public bool Modify_CENRECEIVEDETAIL_DESC
 			{
 				get

@@ -114,7 +114,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 		    /// This flag is never reset by the setters. Only an explicit assignment of false clears
 		    /// it.
 		    /// </summary>
-		    [DataMember]
+		    [DataMember(Order = 1)]
 			public bool Modify_RECEIVESERVERPART_ID
 			{
 				get
@@ -151,7 +151,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 				}
 			}
 
-		    [DataMember]
+		    [DataMember(Order = 1)]
 			public bool Modify_SRECEIVESERVERPART_ID
 			{
 				get
@@ -186,7 +186,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 				}
 			}
 
-		    [DataMember]
+		    [DataMember(Order = 1)]
 			public bool Modify_PURCHASE_ID
 			{
 				get
@@ -218,7 +218,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 				}
 			}
 
-		    [DataMember]
+		    [DataMember(Order = 1)]
 			public bool Modify_GOODSDELIVER_ID
 			{
 				get
@@ -250,7 +250,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 				}
 			}
 
-		    [DataMember]
+		    [DataMember(Order = 1)]
 			public bool Modify_SERVERPARTSHOP_ID
 			{
 				get
@@ -282,7 +282,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 				}
 			}
 
-		    [DataMember]
+		    [DataMember(Order = 1)]
 			public bool Modify_SERVERPART_ID
 			{
 				get
@@ -319,7 +319,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 				}
 			}
 
-		    [DataMember]
+		    [DataMember(Order = 1)]
 			public bool Modify_SUPPLIER_ID
 			{
 				get
@@ -354,7 +354,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 				}
 			}
 
-		    [DataMember]
+		    [DataMember(Order = 1)]
 			public bool Modify_SUPPLIER_NAME
 			{
 				get
@@ -389,7 +389,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 				}
 			}
 
-		    [DataMember]
+		    [DataMember(Order = 1)]
 			public bool Modify_RECEIVE_CODE
 			{
 				get
@@ -426,7 +426,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 				}
 			}
 
-		    [DataMember]
+		    [DataMember(Order = 1)]
 			public bool Modify_RECEIVE_DATE
 			{
 				get
@@ -461,7 +461,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 				}
 			}
 
-		    [DataMember]
+		    [DataMember(Order = 1)]
 			public bool Modify_RECEIVE_PERSON
 			{
 				get
@@ -493,7 +493,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 				}
 			}
 
-		    [DataMember]
+		    [DataMember(Order = 1)]
 			public bool Modify_STAFF_ID
 			{
 				get
@@ -530,7 +530,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 				}
 			}
 
-		    [DataMember]
+		    [DataMember(Order = 1)]
 			public bool Modify_RECEIVE_STATE
 			{
 				get
@@ -565,7 +565,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
 				}
 			}
 
-		    [DataMember]
+		    [DataMember(Order = 1)]
 			public bool Modify_RECEIVESERVERPART_DESC
 			{
 				get

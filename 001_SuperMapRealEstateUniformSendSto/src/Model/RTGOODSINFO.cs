@@ -63,7 +63,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         /// The flag is publicly settable so a caller can clear it after saving or set it to force a
         /// write. It is also a data member, so the changed-state survives serialization.
         /// </summary>
-        [DataMemberAttribute()]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_RTGOODSINFO_ID {
             get {
                 return this._Modify_RTGOODSINFO_ID;
@@ -88,7 +88,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
             }
         }
         private bool _Modify_COMMODITY_BARCODE = false;
-        [DataMemberAttribute()]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_COMMODITY_BARCODE {
             get {
                 return this._Modify_COMMODITY_BARCODE;
@@ -111,7 +111,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
             }
         }
         private bool _Modify_COMMODITY_NAME = false;
-        [DataMemberAttribute()]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_COMMODITY_NAME {
             get {
                 return this._Modify_COMMODITY_NAME;
@@ -136,7 +136,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
             }
         }
         private bool _Modify_SELLERCOMMODITY_ID = false;
-        [DataMemberAttribute()]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_SELLERCOMMODITY_ID {
             get {
                 return this._Modify_SELLERCOMMODITY_ID;
@@ -159,7 +159,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
             }
         }
         private bool _Modify_BARCODE = false;
-        [DataMemberAttribute()]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_BARCODE {
             get {
                 return this._Modify_BARCODE;
@@ -182,7 +182,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
             }
         }
         private bool _Modify_SELLER_ID = false;
-        [DataMemberAttribute()]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_SELLER_ID {
             get {
                 return this._Modify_SELLER_ID;
@@ -205,7 +205,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
             }
         }
         private bool _Modify_STAFF_ID = false;
-        [DataMemberAttribute()]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_STAFF_ID {
             get {
                 return this._Modify_STAFF_ID;
@@ -228,7 +228,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
             }
         }
         private bool _Modify_STAFF_NAME = false;
-        [DataMemberAttribute()]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_STAFF_NAME {
             get {
                 return this._Modify_STAFF_NAME;
@@ -253,7 +253,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
             }
         }
         private bool _Modify_OPERATE_DATE = false;
-        [DataMemberAttribute()]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_OPERATE_DATE {
             get {
                 return this._Modify_OPERATE_DATE;
@@ -276,7 +276,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
             }
         }
         private bool _Modify_RTGOODSINFO_DESC = false;
-        [DataMemberAttribute()]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_RTGOODSINFO_DESC {
             get {
                 return this._Modify_RTGOODSINFO_DESC;

@@ -30,7 +30,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
                 }
             }
         }
-        [DataMemberAttribute()]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_SERVERPART_ID {
             get {
                 return this._Modify_SERVERPART_ID;
@@ -76,7 +76,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
             }
         }
         private bool _Modify_RTSUPPCOMM_ID = false;
-        [DataMemberAttribute()]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_RTSUPPCOMM_ID {
             get {
                 return this._Modify_RTSUPPCOMM_ID;
@@ -99,7 +99,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
                 }
             }
         }
-        [DataMemberAttribute()]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_COMMODITY_ID {
             get {
                 return this._Modify_COMMODITY_ID;
@@ -122,7 +122,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
                 }
             }
         }
-        [DataMemberAttribute()]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_COMMODITY_NAME {
             get {
                 return this._Modify_COMMODITY_NAME;
@@ -147,7 +147,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
                 }
             }
         }
-        [DataMemberAttribute()]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_COMMODITY_PRICE {
             get {
                 return this._Modify_COMMODITY_PRICE;
@@ -170,7 +170,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
                 }
             }
         }
-        [DataMemberAttribute()]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_REG_DATE {
             get {
                 return this._Modify_REG_DATE;
@@ -195,7 +195,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
                 }
             }
         }
-        [DataMemberAttribute()]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_ISVALID {
             get {
                 return this._Modify_ISVALID;
@@ -218,7 +218,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
                 }
             }
         }
-        [DataMemberAttribute()]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_SUPPLIER_ID {
             get {
                 return this._Modify_SUPPLIER_ID;

@@ -40,7 +40,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         /// The flag has a public setter, so a caller can mark a field for saving without changing
         /// its value, or unmark it after a save.
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RECEIVE_DATE {
             get { return _Modify_RECEIVE_DATE; }
             set { _Modify_RECEIVE_DATE = value; }
@@ -65,7 +65,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         }
         private DateTime? _PRODUCTION_DATE = default(DateTime?);
         
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PRODUCTION_DATE {
             get { return _Modify_PRODUCTION_DATE; }
             set { _Modify_PRODUCTION_DATE = value; }
@@ -90,7 +90,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         }
         private DateTime? _GUARANTEE_DATE = default(DateTime?);
         
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_GUARANTEE_DATE {
             get { return _Modify_GUARANTEE_DATE; }
             set { _Modify_GUARANTEE_DATE = value; }
@@ -115,7 +115,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         }
         private DateTime? _REMINDER_DATE = default(DateTime?);
         
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_REMINDER_DATE {
             get { return _Modify_REMINDER_DATE; }
             set { _Modify_REMINDER_DATE = value; }
@@ -140,7 +140,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         }
         private int? _SUPPLIER_ID = default(int?);
         
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SUPPLIER_ID {
             get { return _Modify_SUPPLIER_ID; }
             set { _Modify_SUPPLIER_ID = value; }
@@ -167,7 +167,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         }
         private string _SUPPLIER_NAME;
         
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SUPPLIER_NAME {
             get { return _Modify_SUPPLIER_NAME; }
             set { _Modify_SUPPLIER_NAME = value; }
@@ -194,7 +194,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         }
         private short? _ORIGIN_TYPE = default(short?);
         
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_ORIGIN_TYPE {
             get { return _Modify_ORIGIN_TYPE; }
             set { _Modify_ORIGIN_TYPE = value; }
@@ -220,7 +220,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         }
         private short? _OPERATE_STATE = default(short?);
         
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_OPERATE_STATE {
             get { return _Modify_OPERATE_STATE; }
             set { _Modify_OPERATE_STATE = value; }
@@ -245,7 +245,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         }
         private string _SERVERPARTSTOCK_DESC;
         
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SERVERPARTSTOCK_DESC {
             get { return _Modify_SERVERPARTSTOCK_DESC; }
             set { _Modify_SERVERPARTSTOCK_DESC = value; }
@@ -272,7 +272,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         }
         private double? _OTHER_COUNT = default(double?);
         
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_OTHER_COUNT {
             get { return _Modify_OTHER_COUNT; }
             set { _Modify_OTHER_COUNT = value; }
@@ -352,7 +352,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         /// class never resets it, so after a save the caller must clear it, or the field counts as
         /// changed again.
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SERVERPARTSTOCK_ID {
             get { return _Modify_SERVERPARTSTOCK_ID; }
             set { _Modify_SERVERPARTSTOCK_ID = value; }
@@ -377,7 +377,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         }
         private int? _RECEIVESERVERPART_ID = default(int?);
         
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RECEIVESERVERPART_ID {
             get { return _Modify_RECEIVESERVERPART_ID; }
             set { _Modify_RECEIVESERVERPART_ID = value; }
@@ -402,7 +402,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         }
         private int? _RECEIVEDETAILSERVERPART_ID = default(int?);
         
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RECEIVEDETAILSERVERPART_ID {
             get { return _Modify_RECEIVEDETAILSERVERPART_ID; }
             set { _Modify_RECEIVEDETAILSERVERPART_ID = value; }
@@ -427,7 +427,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         }
         private int? _SERVERPART_ID = default(int?);
         
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SERVERPART_ID {
             get { return _Modify_SERVERPART_ID; }
             set { _Modify_SERVERPART_ID = value; }
@@ -452,7 +452,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         }
         private int? _SERVERPARTSHOP_ID = default(int?);
         
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SERVERPARTSHOP_ID {
             get { return _Modify_SERVERPARTSHOP_ID; }
             set { _Modify_SERVERPARTSHOP_ID = value; }
@@ -477,7 +477,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         }
         private string _SERVERPARTSTOCK_CODE;
         
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SERVERPARTSTOCK_CODE {
             get { return _Modify_SERVERPARTSTOCK_CODE; }
             set { _Modify_SERVERPARTSTOCK_CODE = value; }
@@ -502,7 +502,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         }
         private string _COMMODITY_NAME;
         
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_COMMODITY_NAME {
             get { return _Modify_COMMODITY_NAME; }
             set { _Modify_COMMODITY_NAME = value; }
@@ -527,7 +527,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         }
         private int? _COMMODITY_ID = default(int?);
         
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_COMMODITY_ID {
             get { return _Modify_COMMODITY_ID; }
             set { _Modify_COMMODITY_ID = value; }
@@ -552,7 +552,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         }
         private string _COMMODITY_CODE;
         
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_COMMODITY_CODE {
             get { return _Modify_COMMODITY_CODE; }
             set { _Modify_COMMODITY_CODE = value; }
@@ -577,7 +577,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         }
         private string _COMMODITY_BARCODE;
         
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_COMMODITY_BARCODE {
             get { return _Modify_COMMODITY_BARCODE; }
             set { _Modify_COMMODITY_BARCODE = value; }
@@ -602,7 +602,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         }
         private string _COMMODITY_RULE;
         
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_COMMODITY_RULE {
             get { return _Modify_COMMODITY_RULE; }
             set { _Modify_COMMODITY_RULE = value; }
@@ -627,7 +627,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         }
         private string _COMMODITY_WEIGHT;
         
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_COMMODITY_WEIGHT {
             get { return _Modify_COMMODITY_WEIGHT; }
             set { _Modify_COMMODITY_WEIGHT = value; }
@@ -652,7 +652,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         }
         private string _STORAGE_UNIT;
         
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_STORAGE_UNIT {
             get { return _Modify_STORAGE_UNIT; }
             set { _Modify_STORAGE_UNIT = value; }
@@ -677,7 +677,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         }
         private double? _UNIT_COUNT = default(double?);
         
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_UNIT_COUNT {
             get { return _Modify_UNIT_COUNT; }
             set { _Modify_UNIT_COUNT = value; }
@@ -702,7 +702,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         }
         private double? _STORAGE_COUNT = default(double?);
         
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_STORAGE_COUNT {
             get { return _Modify_STORAGE_COUNT; }
             set { _Modify_STORAGE_COUNT = value; }
@@ -727,7 +727,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         }
         private double? _PURCHASE_PRICE = default(double?);
         
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PURCHASE_PRICE {
             get { return _Modify_PURCHASE_PRICE; }
             set { _Modify_PURCHASE_PRICE = value; }
@@ -754,7 +754,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         }
         private double? _TOTAL_PRICE = default(double?);
         
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_TOTAL_PRICE {
             get { return _Modify_TOTAL_PRICE; }
             set { _Modify_TOTAL_PRICE = value; }
@@ -781,7 +781,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         }
         private double? _OVERPLUSCOUNT = default(double?);
         
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_OVERPLUSCOUNT {
             get { return _Modify_OVERPLUSCOUNT; }
             set { _Modify_OVERPLUSCOUNT = value; }
@@ -806,7 +806,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         }
         private double? _TOTALCOUNT = default(double?);
         
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_TOTALCOUNT {
             get { return _Modify_TOTALCOUNT; }
             set { _Modify_TOTALCOUNT = value; }
@@ -831,7 +831,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         }
         private double? _TRANSFER_COUNT = default(double?);
         
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_TRANSFER_COUNT {
             get { return _Modify_TRANSFER_COUNT; }
             set { _Modify_TRANSFER_COUNT = value; }
@@ -856,7 +856,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         }
         private double? _BACK_COUNT = default(double?);
         
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_BACK_COUNT {
             get { return _Modify_BACK_COUNT; }
             set { _Modify_BACK_COUNT = value; }

@@ -116,7 +116,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         /// <summary>
         /// 设置STORAGEBILL_ID是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_STORAGEBILL_ID
         {
             // The flag is a data member, so the set of changed fields travels with the object
@@ -149,7 +149,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         /// <summary>
         /// 设置RECEIVESERVERPART_ID是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RECEIVESERVERPART_ID
         {
             get { return _Modify_RECEIVESERVERPART_ID; }
@@ -181,7 +181,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         /// <summary>
         /// 设置RECEIVE_CODE是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RECEIVE_CODE
         {
             get { return _Modify_RECEIVE_CODE; }
@@ -209,7 +209,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         /// <summary>
         /// 设置GOODSDELIVER_ID是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_GOODSDELIVER_ID
         {
             get { return _Modify_GOODSDELIVER_ID; }
@@ -238,7 +238,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         /// <summary>
         /// 设置GOODSDELIVER_CODE是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_GOODSDELIVER_CODE
         {
             get { return _Modify_GOODSDELIVER_CODE; }
@@ -267,7 +267,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         /// <summary>
         /// 设置PURCHASE_CODE是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PURCHASE_CODE
         {
             get { return _Modify_PURCHASE_CODE; }
@@ -295,7 +295,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         /// <summary>
         /// 设置PURCHASE_ID是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PURCHASE_ID
         {
             get { return _Modify_PURCHASE_ID; }
@@ -323,7 +323,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         /// <summary>
         /// 设置PURCHASE_TYPE是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PURCHASE_TYPE
         {
             get { return _Modify_PURCHASE_TYPE; }
@@ -351,7 +351,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         /// <summary>
         /// 设置SERVERPART_ID是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SERVERPART_ID
         {
             get { return _Modify_SERVERPART_ID; }
@@ -380,7 +380,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         /// <summary>
         /// 设置SERVERPART_NAME是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SERVERPART_NAME
         {
             get { return _Modify_SERVERPART_NAME; }
@@ -408,7 +408,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         /// <summary>
         /// 设置SERVERPARTSHOP_ID是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SERVERPARTSHOP_ID
         {
             get { return _Modify_SERVERPARTSHOP_ID; }
@@ -437,7 +437,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         /// <summary>
         /// 设置SHOPCODE是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SHOPCODE
         {
             get { return _Modify_SHOPCODE; }
@@ -466,7 +466,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         /// <summary>
         /// 设置SERVERPARTSHOP_NAME是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SERVERPARTSHOP_NAME
         {
             get { return _Modify_SERVERPARTSHOP_NAME; }
@@ -495,7 +495,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         /// <summary>
         /// 设置RECEIVE_PERSON是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RECEIVE_PERSON
         {
             get { return _Modify_RECEIVE_PERSON; }
@@ -525,7 +525,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         /// <summary>
         /// 设置RECEIVE_DATE是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RECEIVE_DATE
         {
             get { return _Modify_RECEIVE_DATE; }
@@ -554,7 +554,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         /// <summary>
         /// 设置SUPPLIER_CODE是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SUPPLIER_CODE
         {
             get { return _Modify_SUPPLIER_CODE; }
@@ -583,7 +583,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         /// <summary>
         /// 设置SUPPLIER_NAME是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SUPPLIER_NAME
         {
             get { return _Modify_SUPPLIER_NAME; }
@@ -612,7 +612,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         /// <summary>
         /// 设置SUPPLIER_FAX是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SUPPLIER_FAX
         {
             get { return _Modify_SUPPLIER_FAX; }
@@ -641,7 +641,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         /// <summary>
         /// 设置SUPPLIER_TEL是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SUPPLIER_TEL
         {
             get { return _Modify_SUPPLIER_TEL; }
@@ -669,7 +669,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         /// <summary>
         /// 设置RECORD_COUNT是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RECORD_COUNT
         {
             get { return _Modify_RECORD_COUNT; }
@@ -699,7 +699,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         /// <summary>
         /// 设置TOTAL_AMOUNT是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_TOTAL_AMOUNT
         {
             get { return _Modify_TOTAL_AMOUNT; }
@@ -727,7 +727,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         /// <summary>
         /// 设置RECEIVE_TOTALPRICE是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RECEIVE_TOTALPRICE
         {
             get { return _Modify_RECEIVE_TOTALPRICE; }
@@ -756,7 +756,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         /// <summary>
         /// 设置STORAGEBILL_DESC是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_STORAGEBILL_DESC
         {
             get { return _Modify_STORAGEBILL_DESC; }

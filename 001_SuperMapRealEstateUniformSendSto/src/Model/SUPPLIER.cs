@@ -88,9 +88,10 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
         /// <summary>
         /// Exposed as a data member so the change flags travel with the record over WCF. Without
         /// this, a record edited on one side would arrive with every flag false. The setter is
-        /// public so a loader can clear flags after filling the fields.
+        /// public so a loader can clear flags after filling the fields. Order = 1 reads the flags
+        /// after the values, whose setters would otherwise raise them again.
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SUPPLIER_VALID
         {
             get { return _Modify_SUPPLIER_VALID; }
@@ -113,7 +114,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
             }
             get { return _SUPPLIER_DESC; }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SUPPLIER_DESC
         {
             get { return _Modify_SUPPLIER_DESC; }
@@ -136,7 +137,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
             }
             get { return _GLOBAL_SHOW; }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_GLOBAL_SHOW
         {
             get { return _Modify_GLOBAL_SHOW; }
@@ -159,7 +160,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
             }
             get { return _MANDATORY_SELECT; }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_MANDATORY_SELECT
         {
             get { return _Modify_MANDATORY_SELECT; }
@@ -182,7 +183,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
             }
             get { return _SUPPLIER_ADDRESS; }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SUPPLIER_ADDRESS
         {
             get { return _Modify_SUPPLIER_ADDRESS; }
@@ -205,7 +206,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
             }
             get { return _SUPPLIER_PERSON; }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SUPPLIER_PERSON
         {
             get { return _Modify_SUPPLIER_PERSON; }
@@ -228,7 +229,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
             }
             get { return _SUPPLIER_MAIL; }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SUPPLIER_MAIL
         {
             get { return _Modify_SUPPLIER_MAIL; }
@@ -293,7 +294,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
             }
             get { return _SUPPLIER_ID; }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SUPPLIER_ID
         {
             get { return _Modify_SUPPLIER_ID; }
@@ -316,7 +317,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
             }
             get { return _SUPPLIER_NAME; }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SUPPLIER_NAME
         {
             get { return _Modify_SUPPLIER_NAME; }
@@ -339,7 +340,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
             }
             get { return _SUPPLIER_EN; }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SUPPLIER_EN
         {
             get { return _Modify_SUPPLIER_EN; }
@@ -362,7 +363,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
             }
             get { return _SUPPLIER_TEL; }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SUPPLIER_TEL
         {
             get { return _Modify_SUPPLIER_TEL; }
@@ -385,7 +386,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
             }
             get { return _SUPPLIER_CODE; }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SUPPLIER_CODE
         {
             get { return _Modify_SUPPLIER_CODE; }
@@ -408,7 +409,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
             }
             get { return _SUPPLIER_MOBILE; }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SUPPLIER_MOBILE
         {
             get { return _Modify_SUPPLIER_MOBILE; }
@@ -431,7 +432,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Model
             }
             get { return _SUPPLIER_FAX; }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SUPPLIER_FAX
         {
             get { return _Modify_SUPPLIER_FAX; }

@@ -17,8 +17,8 @@ namespace SuperMap.RealEstate.UniformSend.Storage.References
 
         /// <summary>
         /// Runs one SQL statement through the remote data service, on a new certificate-secured
-        /// client each call. The text is sent unchanged, so callers must build it from values they
-        /// control.
+        /// client each call, closed after it or aborted when it fails. The text is sent unchanged,
+        /// so callers must build it from values they control.
         /// </summary>
         public static bool Data_ExecuteNonQuery(String Sql)
         {
@@ -26,7 +26,17 @@ namespace SuperMap.RealEstate.UniformSend.Storage.References
             client.ClientCredentials.ClientCertificate.Certificate = NetworkDeployedHelper.CreateX509Certificate2();
             client.Endpoint.Address = NetworkDeployedHelper.GetEndPointAddress_Service(client.Endpoint);
 
-            return client.Data_ExecuteNonQuery(Sql);
+            try
+            {
+                bool result = client.Data_ExecuteNonQuery(Sql);
+                client.Close();
+                return result;
+            }
+            catch
+            {
+                client.Abort();
+                throw;
+            }
         }
 
         /// <summary>

@@ -86,13 +86,16 @@ namespace UniformSend.Storage.Tests
         }
 
         [Fact]
-        public void GetSubType_GivesTheDescendantIdsDepthFirst()
+        public void GetSubType_GivesTheDescendantIdsDepthFirstAndLeavesOutInvalidBranchesWhenAsked()
         {
             AUTOTYPE[] tree = Tree(7104, 75);
             AUTOTYPE green = Category(7104, 75, "Green tea", tree[1].AUTOTYPE_ID, 1);
             string ids = "";
-            new AUTOTYPE().GetSubType(ref ids, tree[0].AUTOTYPE_ID.ToString(), "", true, "75", "7104");
+            new AUTOTYPE().GetSubType(ref ids, tree[0].AUTOTYPE_ID.ToString(), "", false, "75", "7104");
             Assert.Equal(string.Join(",", tree[1].AUTOTYPE_ID, green.AUTOTYPE_ID, tree[2].AUTOTYPE_ID), ids);
+            string validIds = "";
+            new AUTOTYPE().GetSubType(ref validIds, tree[0].AUTOTYPE_ID.ToString(), "", true, "75", "7104");
+            Assert.Equal(tree[2].AUTOTYPE_ID.ToString(), validIds);
         }
     }
 }

@@ -219,8 +219,9 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Business
             }
 
             // Pid and obscureName go into the DataTable filter unescaped. The obscureName text is
-            // used as the whole LIKE pattern, so callers add any wildcards themselves.
-            string strWhere = "AUTOTYPE_PID = '" + Pid + "'" + (obscureName == "" ? "" : " AND AUTOTYPE_NAME LIKE '" + obscureName + "'");
+            // used as the whole LIKE pattern, so callers add any wildcards themselves. With isValid,
+            // an invalid category is left out together with the categories below it.
+            string strWhere = "AUTOTYPE_PID = '" + Pid + "'" + (obscureName == "" ? "" : " AND AUTOTYPE_NAME LIKE '" + obscureName + "'") + (isValid ? " AND AUTOTYPE_VALID = 1" : "");
             DataRow[] dr = _SearchDataTable.Select(strWhere);
             if (dr.Length == 0)
             {

@@ -28,7 +28,7 @@ nohup mariadbd --no-defaults --datadir="$RUN_DIR/data" --socket="$RUN_DIR/mariad
     --port="$DB_PORT" --bind-address=127.0.0.1 --user=root --sql-mode=ORACLE --lower-case-table-names=1 --max-connections=1000 \
     > "$RUN_DIR/mariadb.log" 2>&1 &
 wait_for "mariadb --no-defaults -S '$RUN_DIR/mariadb.sock' -u root -e 'SELECT 1'" "The stand-in database"
-cat "$ROOT/stubs/database.sql" "$ROOT/001_SuperMapRealEstateUniformSendSto/UNIFORMSEND_STORAGE.sql" \
+cat "$ROOT/stubs/database.sql" "$ROOT/UNIFORMSEND_STORAGE.sql" \
     | mariadb --no-defaults -S "$RUN_DIR/mariadb.sock" -u root
 
 dotnet build "$ROOT/stubs/DataService/DataService.csproj" -o "$RUN_DIR/service" > "$RUN_DIR/build.log" 2>&1 || { cat "$RUN_DIR/build.log"; exit 1; }

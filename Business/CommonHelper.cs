@@ -117,7 +117,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Business
                     if (tempStroe.Select())
                     {
                         serverPart_IdStr += "," + item.SERVERPART_ID;
-                        serverPart_NameStr += (!String.IsNullOrEmpty(serverPart_NameStr) ? "," : "") + ((SERVERPART)tempStroe).SERVERPART_NAME;
+                        serverPart_NameStr += (!String.IsNullOrEmpty(serverPart_NameStr) ? "," : "") + tempStroe.SERVERPART_NAME;
                     }
                 }
             }
@@ -132,7 +132,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Business
         public Newtonsoft.Json.Linq.JObject GetShopInfo(Transaction _Transaction, string purchaseId)
         {
             string SERVERPART_SHOPId = "";
-            string SERVERPART_SHOPIDstr = "";
+            string SERVERPART_SHOPName = "";
             Newtonsoft.Json.Linq.JObject jObject = new Newtonsoft.Json.Linq.JObject();
             List<PURCHASEDETAIL> pList = new PURCHASEDETAIL(_Transaction).FillCollection("where PURCHASE_ID ='" + purchaseId.Replace("'", "''") + "'");
             foreach (var item in pList)
@@ -149,14 +149,14 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Business
                     if (tempStroe.Search())
                     {
                         SERVERPART_SHOPId += (!string.IsNullOrEmpty(SERVERPART_SHOPId) ? "," : "") + item.SERVERPARTSHOP_ID;
-                        SERVERPART_SHOPIDstr += (!string.IsNullOrEmpty(SERVERPART_SHOPIDstr) ? "," : "") + ((SERVERPARTSHOP)tempStroe).SHOPNAME;
+                        SERVERPART_SHOPName += (!string.IsNullOrEmpty(SERVERPART_SHOPName) ? "," : "") + tempStroe.SHOPNAME;
                     }
                 }
             }
             // shopId and shopName are comma lists in matching order. For no details, both are
             // empty strings.
             jObject["shopId"] = SERVERPART_SHOPId;
-            jObject["shopName"] = SERVERPART_SHOPIDstr;
+            jObject["shopName"] = SERVERPART_SHOPName;
             return jObject;
         }
     }

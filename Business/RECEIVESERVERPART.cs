@@ -188,7 +188,7 @@ namespace SuperMap.RealEstate.UniformSend.Storage.Business
 
             // The purchase and delivery are reset only when the receipt is linked to a non-zero
             // purchase.
-            if (this.PURCHASE_ID != null && this.PURCHASE_ID != 0 && this.PURCHASE_ID != null)
+            if (this.PURCHASE_ID != null && this.PURCHASE_ID != 0)
             {
                 foreach (PURCHASE p in new PURCHASE(Transaction).FillCollection("WHERE PURCHASE_ID IN (" + this.PURCHASE_ID + ")"))
                 {

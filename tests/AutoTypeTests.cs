@@ -10,7 +10,7 @@ using Xunit;
 namespace UniformSend.Storage.Tests
 {
     /// <summary>
-    /// J4: goods categories as drop-down items, tree nodes, data source and descendant ids. Each test
+    /// Goods categories as drop-down items, tree nodes, data source and descendant ids. Each test
     /// has a category type and a site of its own.
     /// </summary>
     public class AutoTypeTests

@@ -9,7 +9,7 @@ using Xunit;
 namespace UniformSend.Storage.Tests
 {
     /// <summary>
-    /// J6: CommonHelper over the storage tables and the other modules' service areas and shops
+    /// CommonHelper over the storage tables and the other modules' service areas and shops
     /// (rows 1 "East Lake", 2 "West Hill", shops 11, 12 and 21 of stubs/database.sql).
     /// </summary>
     public class CommonHelperTests

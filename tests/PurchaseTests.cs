@@ -7,7 +7,7 @@ using UniformSendHelper = SuperMap.RealEstate.UniformSend.Storage.References.Uni
 namespace UniformSend.Storage.Tests
 {
     /// <summary>
-    /// J2 purchases and J3 site receipts: daily codes and cascading deletes.
+    /// Purchases and site receipts: daily codes and cascading deletes.
     /// </summary>
     public class PurchaseTests
     {

@@ -12,7 +12,7 @@ using Business = SuperMap.RealEstate.UniformSend.Storage.Business;
 namespace UniformSend.Storage.Tests
 {
     /// <summary>
-    /// J1: every table's record through its Business class, on the stand-in data service.
+    /// Every table's record through its Business class, on the stand-in data service.
     /// </summary>
     public class RecordTests
     {

@@ -10,7 +10,7 @@ using Xunit;
 namespace UniformSend.Storage.Tests
 {
     /// <summary>
-    /// J5: supplier drop-downs and trees, and the service-area trees (service areas 1 "East Lake",
+    /// Supplier drop-downs and trees, and the service-area trees (service areas 1 "East Lake",
     /// index 2, type 1000; 2 "West Hill", index 1, type 2000; 3 "North Gate", type 3000).
     /// </summary>
     public class SupplierTests
@@ -25,69 +25,69 @@ namespace UniformSend.Storage.Tests
         [Fact]
         public void BindingDropDownList_ListsValidSuppliersOrAllWithInvalidAndNamedOnesDisabled()
         {
-            Supplier("J5 list A", "A", 501, 1, 1);
-            Supplier("J5 list B", "B", 501, 0, 1);
-            Supplier("J5 list C", "C", 501, 1, 0);
+            Supplier("Supplier list A", "A", 501, 1, 1);
+            Supplier("Supplier list B", "B", 501, 0, 1);
+            Supplier("Supplier list C", "C", 501, 1, 0);
             string where = "WHERE GLOBAL_SHOW = 501 ORDER BY SUPPLIER_CODE";
             List<ListItemEx> items = new List<ListItemEx> { new ListItemEx("Choose", "") };
             new SUPPLIER().BindingDropDownList(items, "", where);
-            Assert.Equal(new[] { "Choose", "J5 list A", "J5 list C" }, items.Select(i => i.Text));
+            Assert.Equal(new[] { "Choose", "Supplier list A", "Supplier list C" }, items.Select(i => i.Text));
 
             items = new List<ListItemEx> { new ListItemEx("Choose", "") };
-            new SUPPLIER().BindingDropDownList(items, "J5 list C", where, false);
-            Assert.Equal(new[] { "Choose:True", "J5 list A:True", "J5 list B:False", "J5 list C:False" }, items.Select(i => i.Text + ":" + i.Enabled));
+            new SUPPLIER().BindingDropDownList(items, "Supplier list C", where, false);
+            Assert.Equal(new[] { "Choose:True", "Supplier list A:True", "Supplier list B:False", "Supplier list C:False" }, items.Select(i => i.Text + ":" + i.Enabled));
 
             items = new List<ListItemEx> { new ListItemEx("Choose", "") };
             SUPPLIER source = new SUPPLIER();
             source.BindingDropDownList(source.FillDataTable(where).Rows, items, true, "", false, 2);
-            Assert.Equal(new[] { "Choose:0", "J5 list A:2", "J5 list B:2" }, items.Select(i => i.Text + ":" + i.Level));
+            Assert.Equal(new[] { "Choose:0", "Supplier list A:2", "Supplier list B:2" }, items.Select(i => i.Text + ":" + i.Level));
         }
 
         [Fact]
         public void GetBindingDataSource_KeepsGlobalAndListedSitesSuppliersFilteredByNameAndValidity()
         {
-            Supplier("J5 source global", "G", 109);
-            Supplier("J5 source 502", "S", 502);
-            Supplier("J5 source 502 invalid", "I", 502, 0);
-            Supplier("J5 source 503", "T", 503);
+            Supplier("Supplier source global", "G", 109);
+            Supplier("Supplier source 502", "S", 502);
+            Supplier("Supplier source 502 invalid", "I", 502, 0);
+            Supplier("Supplier source 503", "T", 503);
             Func<DataTable, string> names = table => string.Join(",", table.Rows.Cast<DataRow>().Select(r => r["SUPPLIER_NAME"]));
             SUPPLIER source = new SUPPLIER();
-            Assert.Equal("J5 source global,J5 source 502 invalid,J5 source 502", names(source.GetBindingDataSource("502", "J5 source", false, " ASC")));
-            Assert.Equal("J5 source global,J5 source 502,J5 source 503", names(source.GetBindingDataSource("502,503", "J5 source", true, " ASC")));
-            Assert.Contains("J5 source 503", names(source.GetBindingDataSource("", "J5 source", false, " DESC")));
+            Assert.Equal("Supplier source global,Supplier source 502 invalid,Supplier source 502", names(source.GetBindingDataSource("502", "Supplier source", false, " ASC")));
+            Assert.Equal("Supplier source global,Supplier source 502,Supplier source 503", names(source.GetBindingDataSource("502,503", "Supplier source", true, " ASC")));
+            Assert.Contains("Supplier source 503", names(source.GetBindingDataSource("", "Supplier source", false, " DESC")));
             Assert.Throws<FormatException>(() => source.GetBindingDataSource("502) OR (1=1", "", false, " ASC"));
         }
 
         [Fact]
         public void BindingTreeView_ShowsCodedSuppliersFilteredByKeyword()
         {
-            Supplier("J5 tree Alpha", "T1", 504);
-            Supplier("J5 tree Beta", "T2", 504);
+            Supplier("Supplier tree Alpha", "T1", 504);
+            Supplier("Supplier tree Beta", "T2", 504);
             TreeNodeCollection nodes = new TreeNodeCollection();
-            new SUPPLIER().BindingTreeView(nodes, "504", "J5 tree", "Supplier.aspx");
-            Assert.Equal(new[] { "【T1】J5 tree Alpha", "【T2】J5 tree Beta" }, nodes.Cast<TreeNode>().Select(n => n.Text));
+            new SUPPLIER().BindingTreeView(nodes, "504", "Supplier tree", "Supplier.aspx");
+            Assert.Equal(new[] { "【T1】Supplier tree Alpha", "【T2】Supplier tree Beta" }, nodes.Cast<TreeNode>().Select(n => n.Text));
             Assert.Equal("Supplier.aspx", nodes[0].NavigateUrl);
 
             nodes = new TreeNodeCollection();
             new SUPPLIER().BindingTreeView(nodes, "504", "beta", "", false, false);
-            Assert.Equal("J5 tree Beta", Assert.Single(nodes.Cast<TreeNode>()).Text);
+            Assert.Equal("Supplier tree Beta", Assert.Single(nodes.Cast<TreeNode>()).Text);
         }
 
         [Fact]
         public void BindingTreeViewUser_ShowsTheSuppliersOfASiteAndCategory()
         {
-            SUPPLIER linked = Supplier("J5 user linked", "U1", 505);
-            SUPPLIER other = Supplier("J5 user other", "U2", 505);
+            SUPPLIER linked = Supplier("Supplier user linked", "U1", 505);
+            SUPPLIER other = Supplier("Supplier user other", "U2", 505);
             new AUTOGOODSTYPE { SUPPLIER_ID = linked.SUPPLIER_ID, SERVERPART_ID = 505, AUTOTYPE_ID = 5051, COMMODITY_ID = 1 }.Insert();
             new AUTOGOODSTYPE { SUPPLIER_ID = other.SUPPLIER_ID, SERVERPART_ID = 505, AUTOTYPE_ID = 5052, COMMODITY_ID = 2 }.Insert();
             TreeNodeCollection nodes = new TreeNodeCollection();
             new SUPPLIER().BindingTreeViewUser(nodes, "505", "5051");
             TreeNode node = Assert.Single(nodes.Cast<TreeNode>());
-            Assert.Equal("【U1】J5 user linked", node.Text);
+            Assert.Equal("【U1】Supplier user linked", node.Text);
             Assert.Equal(linked.SUPPLIER_ID.ToString(), node.Value);
             nodes = new TreeNodeCollection();
             new SUPPLIER().BindingTreeViewUser(nodes, "505", "", "other");
-            Assert.Equal("【U2】J5 user other", Assert.Single(nodes.Cast<TreeNode>()).Text);
+            Assert.Equal("【U2】Supplier user other", Assert.Single(nodes.Cast<TreeNode>()).Text);
             Assert.Throws<FormatException>(() => new SUPPLIER().BindingTreeViewUser(new TreeNodeCollection(), "505", "5051 OR 1=1"));
         }
 
@@ -105,7 +105,7 @@ namespace UniformSend.Storage.Tests
         [Fact]
         public void BindingTreeViewServerpartUser_LeavesOutServiceAreasWithACategoryOfType3000()
         {
-            AUTOTYPE excluding = new AUTOTYPE { AUTOTYPE_NAME = "J5 type 3000", AUTOTYPE_TYPEID = 3000 };
+            AUTOTYPE excluding = new AUTOTYPE { AUTOTYPE_NAME = "Category type 3000", AUTOTYPE_TYPEID = 3000 };
             excluding.Insert();
             AUTOGOODSTYPE link = new AUTOGOODSTYPE { AUTOTYPE_ID = excluding.AUTOTYPE_ID, SERVERPART_ID = 1 };
             link.Insert();
